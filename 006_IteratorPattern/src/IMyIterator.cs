@@ -1,0 +1,18 @@
+namespace IteratorPattern
+{
+    public interface IMyIterator
+    {
+        object First();
+
+        /// <summary>
+        /// Returns null once the end is passed.
+        /// </summary>
+        object Next();
+
+        bool IsDone();
+
+        object CurrentItem();
+
+        void SetCurrent(int ItemNo);
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CompositePatternHead
+{
+    public partial class App : Application
+    {
+    }
+}
