@@ -1,0 +1,7 @@
+namespace Worker
+{
+    public interface IAuthenticate
+    {
+        bool Validate(string UserName, string Password);
+    }
+}
