@@ -2,11 +2,13 @@ namespace ConstructorInjection
 {
     class Program
     {
-        /// <summary>
-        /// Empty body: no encryptor is created or used, so the program exits at once.
-        /// </summary>
         static void Main(string[] args)
         {
+            foreach (ITitkosító titkosító in new ITitkosító[] { new RSA(), new DSA() })
+            {
+                byte[] titkosított = titkosító.Titkosít("szöveg");
+                System.Console.WriteLine(titkosító.Info() + ": " + string.Join(",", titkosított) + " " + titkosító.Visszafejt(titkosított));
+            }
         }
     }
 }
