@@ -28,6 +28,7 @@ namespace CompositePatternHead.CompositeHead {
 
             // Integer division snaps the corners. A width of 100 gives 25 and 75, and a width of
             // 10 gives 2 and 7.
+            points = new PointCollection();
             points.Add(new Point((double)(Width / 4), (double)0));
             points.Add(new Point((double)(3 * Width / 4), (double)0));
             points.Add(new Point((double)Width, (double)(Height / 4)));

@@ -26,6 +26,7 @@ namespace CompositePatternHead.CompositeHead {
 
             // The base runs along y=0 and the apex points upward to y=-Height. MarginTop therefore
             // marks the base line, not the top edge.
+            points = new PointCollection();
             points.Add(new Point((double)0, (double)0));
             points.Add(new Point((double)Width, (double)0));
             // The apex x uses integer division, so a width of 10 puts it at 5 and a width of 11
