@@ -12,7 +12,7 @@ namespace CompositePatternHead.CompositeHead {
         public Color FillColor { get; set; }
         public Color BorderColor { get; set; }
 
-        private PointCollection points = new PointCollection();
+        private PointCollection points;
         private Polygon octagon;
 
         public Octagon(int width, int height) {
