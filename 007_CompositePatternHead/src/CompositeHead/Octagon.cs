@@ -1,4 +1,3 @@
-using System.Data.SqlTypes;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -29,14 +28,14 @@ namespace CompositePatternHead.CompositeHead {
             // Integer division snaps the corners. A width of 100 gives 25 and 75, and a width of
             // 10 gives 2 and 7.
             points = new PointCollection();
-            points.Add(new Point((double)(Width / 4), (double)0));
-            points.Add(new Point((double)(3 * Width / 4), (double)0));
-            points.Add(new Point((double)Width, (double)(Height / 4)));
-            points.Add(new Point((double)Width, (double)(3 * Height / 4)));
-            points.Add(new Point((double)(3 * Width / 4), (double)Height));
-            points.Add(new Point((double)(Width / 4), (double)Height));
-            points.Add(new Point((double)0, (double)(3 * Height / 4)));
-            points.Add(new Point((double)0, (double)(Height / 4)));
+            points.Add(new Point(Width / 4, 0));
+            points.Add(new Point(3 * Width / 4, 0));
+            points.Add(new Point(Width, Height / 4));
+            points.Add(new Point(Width, 3 * Height / 4));
+            points.Add(new Point(3 * Width / 4, Height));
+            points.Add(new Point(Width / 4, Height));
+            points.Add(new Point(0, 3 * Height / 4));
+            points.Add(new Point(0, Height / 4));
 
             // The position is the shape's own margin plus only its direct parent's margin. Deeper
             // nesting arrives through the Picture margins, which were already summed when each was
@@ -47,7 +46,7 @@ namespace CompositePatternHead.CompositeHead {
                 HorizontalAlignment = HorizontalAlignment.Left,
                 VerticalAlignment = VerticalAlignment.Center,
                 StrokeThickness = 1,
-                Margin = new Thickness((double)(MarginLeft + parentLeft), (double)(MarginTop + parentTop), 0, 0),
+                Margin = new Thickness(MarginLeft + parentLeft, MarginTop + parentTop, 0, 0),
                 Points = points
             };
 

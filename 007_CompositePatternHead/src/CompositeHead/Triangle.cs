@@ -1,4 +1,3 @@
-using System.Data.SqlTypes;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -27,11 +26,11 @@ namespace CompositePatternHead.CompositeHead {
             // The base runs along y=0 and the apex points upward to y=-Height. MarginTop therefore
             // marks the base line, not the top edge.
             points = new PointCollection();
-            points.Add(new Point((double)0, (double)0));
-            points.Add(new Point((double)Width, (double)0));
+            points.Add(new Point(0, 0));
+            points.Add(new Point(Width, 0));
             // The apex x uses integer division, so a width of 10 puts it at 5 and a width of 11
             // also puts it at 5.
-            points.Add(new Point((double)(Width / 2), (double)(-Height)));
+            points.Add(new Point(Width / 2, -Height));
 
             triangle = new Polygon {
                 Fill = new SolidColorBrush(FillColor),
@@ -39,7 +38,7 @@ namespace CompositePatternHead.CompositeHead {
                 HorizontalAlignment = HorizontalAlignment.Left,
                 VerticalAlignment = VerticalAlignment.Center,
                 StrokeThickness = 1,
-                Margin = new Thickness((double)(MarginLeft + parentLeft), (double)(MarginTop + parentTop), 0, 0),
+                Margin = new Thickness(MarginLeft + parentLeft, MarginTop + parentTop, 0, 0),
                 Points = points
             };
 
